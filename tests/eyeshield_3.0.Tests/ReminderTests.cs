@@ -48,10 +48,14 @@ namespace eyeshield_3._0.Tests
                 Thread.Sleep(20);
         }
 
-        void Tick(string handler, int times)
+        /// <summary>timer_Timing_Tick starts the alarm on the given tick, not before.</summary>
+        void AlarmStartsOnTick(int tick)
         {
-            for (int i = 0; i < times; i++)
-                UI.Fire(form, handler);
+            for (int i = 1; i < tick; i++)
+                UI.Fire(form, "timer_Timing_Tick");
+            Assert.IsFalse(Alarming);
+            UI.Fire(form, "timer_Timing_Tick");
+            Assert.IsTrue(Alarming);
         }
 
         bool Alarming
@@ -101,10 +105,7 @@ namespace eyeshield_3._0.Tests
             UI.Fire(form, "timer3_Tick");
             Assert.AreEqual("9秒", Seconds);
 
-            Tick("timer_Timing_Tick", 9);
-            Assert.IsFalse(Alarming);
-            Tick("timer_Timing_Tick", 1);
-            Assert.IsTrue(Alarming);
+            AlarmStartsOnTick(10);
 
             FreshSecond();
             UI.Set(form, "lasttime", DateTime.Now.ToLongTimeString());
@@ -150,10 +151,7 @@ namespace eyeshield_3._0.Tests
             StartTiming();
             UI.Fire(form, "timer3_Tick");
             Assert.AreEqual("12秒", Seconds);
-            Tick("timer_Timing_Tick", 11);
-            Assert.IsFalse(Alarming);
-            Tick("timer_Timing_Tick", 1);
-            Assert.IsTrue(Alarming);
+            AlarmStartsOnTick(12);
         }
 
         void RunAll(params string[] timers)
