@@ -164,11 +164,12 @@ namespace eyeshield_3._0.Tests
         public void StopEndsEverythingAndFreesTheSelectedMode()
         {
             StartTiming();
-            RunAll("timer_Residue", "timer_Timing", "timer_Pause", "timBeep", "timshake");
+            string[] timers = { "timer_Residue", "timer_Timing", "timer_Pause", "timBeep", "timshake" };
+            RunAll(timers);
             UI.Set(form, "times", 3);
             Control<Label>("label3").Text = "00:00:05";
             Control<Button>("btn_Stop").PerformClick();
-            foreach (string t in new[] { "timer_Residue", "timer_Timing", "timer_Pause", "timBeep", "timshake" })
+            foreach (string t in timers)
                 Assert.IsFalse(Timer(t).Enabled, t);
             Assert.IsTrue(Control<Button>("button_Timing").Enabled && Control<TextBox>("textBox_Timing").Enabled);
             Assert.IsFalse(Control<Button>("button_Set").Enabled || Control<Button>("btn_Stop").Enabled);
@@ -183,9 +184,10 @@ namespace eyeshield_3._0.Tests
             Control<Button>("button_Set").Enabled = false;
             Control<TextBox>("textBox_Set").Enabled = false;
             Control<Button>("btn_SetEsc").Enabled = true;
-            RunAll("timer_Residue", "timer_Pause", "timBeep", "timshake");
+            string[] timers = { "timer_Residue", "timer_Pause", "timBeep", "timshake" };
+            RunAll(timers);
             Control<Button>("btn_SetEsc").PerformClick();
-            foreach (string t in new[] { "timer_Residue", "timer_Pause", "timBeep", "timshake" })
+            foreach (string t in timers)
                 Assert.IsFalse(Timer(t).Enabled, t);
             Assert.IsTrue(Control<Button>("button_Set").Enabled && Control<TextBox>("textBox_Set").Enabled);
             Assert.IsFalse(Control<Button>("btn_SetEsc").Enabled);

@@ -97,18 +97,13 @@ namespace eyeshield_3._0.Tests
         /// <summary>The addresses that the iexplore.exe stand-in was asked to open.</summary>
         public static string[] Links(int expected)
         {
+            Func<string[]> read = () => File.Exists("iexplore.log") ? File.ReadAllLines("iexplore.log") : new string[0];
             DateTime end = DateTime.Now.AddSeconds(5);
-            string[] lines = new string[0];
-            do
-            {
-                if (File.Exists("iexplore.log"))
-                    lines = File.ReadAllLines("iexplore.log");
-                if (lines.Length >= expected)
-                    break;
+            while (read().Length < expected && DateTime.Now < end)
                 Thread.Sleep(50);
-            } while (DateTime.Now < end);
+            // When none is expected, give a late one time to arrive.
             Thread.Sleep(expected == 0 ? 500 : 0);
-            return File.Exists("iexplore.log") ? File.ReadAllLines("iexplore.log") : lines;
+            return read();
         }
     }
 
