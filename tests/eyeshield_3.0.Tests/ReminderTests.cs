@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -99,7 +100,7 @@ namespace eyeshield_3._0.Tests
             StartTiming();
             UI.Fire(form, "timer3_Tick");
             UI.Fire(form, "timer1_Tick");
-            StringAssert.IsMatch(@"^当前时间:\d\d:\d\d:\d\d 第 1 次倒计时： 00:00:10$", Caption);
+            StringAssert.IsMatch(@"^当前时间:\d\d:\d\d:\d\d 第 1次倒计时： 00:00:10$", Caption);
             Assert.AreEqual("10秒", Seconds);
             Thread.Sleep(1000);
             UI.Fire(form, "timer3_Tick");
@@ -112,7 +113,7 @@ namespace eyeshield_3._0.Tests
             UI.Fire(form, "timer3_Tick");
             UI.Fire(form, "timer3_Tick");
             UI.Fire(form, "timer1_Tick");
-            StringAssert.EndsWith(" 第 2 次倒计时： 00:00:10", Caption);
+            StringAssert.EndsWith(" 第 2次倒计时： 00:00:10", Caption);
         }
 
         [Test]
@@ -246,6 +247,34 @@ namespace eyeshield_3._0.Tests
             captions = UI.Run(() => UI.Fire(form, "timBeep_Tick"), UI.Answer(DialogResult.OK));
             Assert.AreEqual(new[] { "MessageBox" }, captions);
             Assert.IsTrue(form.IsDisposed);
+
+            // Nothing is played after the message: playing a missing file fails on a pool thread,
+            // which here the test runner would swallow, but which ends a program of its own.
+            File.Delete("shake.wav");
+            var run = new ProcessStartInfo("mono", "\"" + typeof(ReminderTests).Assembly.Location + "\"");
+            run.UseShellExecute = false;
+            run.RedirectStandardError = true;
+            using (Process alarm = Process.Start(run))
+            {
+                bool ended = alarm.WaitForExit(60000);
+                if (!ended)
+                    alarm.Kill();
+                Assert.IsTrue(ended, "the program did not end");
+                Assert.AreEqual(0, alarm.ExitCode, alarm.StandardError.ReadToEnd());
+            }
+        }
+
+        /// <summary>
+        /// The program that the test above starts: Form1 shown in the working folder, its alarm
+        /// sounding and the message answered, then a second for a late sound to fail in.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            var shown = new Form1();
+            shown.Show();
+            UI.Run(() => UI.Fire(shown, "timBeep_Tick"), UI.Answer(DialogResult.OK));
+            Thread.Sleep(1000);
         }
 
         [Test]
