@@ -114,6 +114,16 @@ namespace eyeshield_3._0.Tests
             UI.Fire(form, "timer3_Tick");
             UI.Fire(form, "timer1_Tick");
             StringAssert.EndsWith(" 第 2次倒计时： 00:00:10", Caption);
+
+            // A late tick that skips 0 still starts the next cycle.
+            FreshSecond();
+            UI.Set(form, "lasttime", DateTime.Now.AddSeconds(1).ToLongTimeString());
+            UI.Fire(form, "timer3_Tick");
+            UI.Set(form, "lasttime", DateTime.Now.AddSeconds(-1).ToLongTimeString());
+            UI.Fire(form, "timer3_Tick");
+            UI.Fire(form, "timer3_Tick");
+            UI.Fire(form, "timer1_Tick");
+            StringAssert.EndsWith(" 第 3次倒计时： 00:00:10", Caption);
         }
 
         [Test]
@@ -204,6 +214,20 @@ namespace eyeshield_3._0.Tests
             Assert.IsFalse(Timer("timBeep").Enabled || Timer("timshake").Enabled);
             Assert.IsTrue(Timer("timer_Residue").Enabled && Timer("timer_Timing").Enabled);
             Assert.IsFalse(Control<Button>("button_Timing").Enabled);
+        }
+
+        [Test]
+        public void ClearingAPauseTheCountHasPassedAlarmsOnTheNextTick()
+        {
+            TenSecondPeriod();
+            Control<Label>("label3").Text = "00:00:05";
+            StartTiming();
+            for (int i = 0; i < 12; i++)
+                UI.Fire(form, "timer_Timing_Tick");
+            Control<Button>("btn_TimingEsc").PerformClick();
+            Assert.IsFalse(Alarming);
+            UI.Fire(form, "timer_Timing_Tick");
+            Assert.IsTrue(Alarming);
         }
 
         int Moves()
