@@ -9,8 +9,8 @@ namespace eyeshield_3._0
     public partial class Form_Register : Form
     {
         string QQUrl = string.Format("http://wpa.qq.com/msgrd?v=3&uin={0}&site=qq&menu=yes", "12345678");
-        string WWUrl = string.Format("http://amos.im.alisoft.com/msg.aw?v=2&uid=example_seller&site=cntaobao&s=1&charset=utf-8", "");
-        string BBUrl = string.Format("http://item.taobao.com/item.htm?id=10000000000", "");
+        string WWUrl = "http://amos.im.alisoft.com/msg.aw?v=2&uid=example_seller&site=cntaobao&s=1&charset=utf-8";
+        string BBUrl = "http://item.taobao.com/item.htm?id=10000000000";
         public Form_Register()
         {
             InitializeComponent();
@@ -97,17 +97,17 @@ namespace eyeshield_3._0
 
         private void button_TB_Click_1(object sender, EventArgs e)
         {
-            Process.Start("iexplore.exe", BBUrl.ToString());
+            Process.Start("iexplore.exe", BBUrl);
         }
 
         private void button_WW_Click_1(object sender, EventArgs e)
         {
-            Process.Start("iexplore.exe", WWUrl.ToString());
+            Process.Start("iexplore.exe", WWUrl);
         }
 
         private void button_QQ_Click_1(object sender, EventArgs e)
         {
-            Process.Start("iexplore.exe", QQUrl.ToString());
+            Process.Start("iexplore.exe", QQUrl);
         }
     }
 }
